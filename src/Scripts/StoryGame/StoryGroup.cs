@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class StoryGroup : MonoBehaviour {
+    public int groupNumber;
+    void Start()
+    {
+
+    }
+    void Update()
+    {
+
+    }
+}
