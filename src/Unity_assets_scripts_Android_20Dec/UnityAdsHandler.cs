@@ -18,6 +18,7 @@ public class UnityAdsHandler : MonoBehaviour {
     private string gameId;
 
     private void Awake() {
+        gameId = Application.platform == RuntimePlatform.IPhonePlayer ? iosGameId : androidGameId;
         CreateInstance();
     }
 

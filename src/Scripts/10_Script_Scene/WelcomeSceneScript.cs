@@ -41,6 +41,8 @@ public class WelcomeSceneScript : MonoBehaviour {
 	}
 
 	public void CheckUserLogin () {
+		login.gameObject.SetActive(!Facebook.Unity.FB.IsLoggedIn);
+		logout.gameObject.SetActive(Facebook.Unity.FB.IsLoggedIn);
 	}
 
 	public void Login () {

@@ -31,6 +31,7 @@ public class GameButtonManager : MonoBehaviour {
     }
 
     public void GotoStory() {
-		
+        ScreenFader.instance.FadeInAndGoto("StoryScene");
+        SoundManager.instance.PlayClickSound();
 	}
 }

@@ -21,16 +21,7 @@ public class CategoryButton : MonoBehaviour, IPointerClickHandler {
     }
     public void OnPointerClick(PointerEventData eventData)
     {
-        GameObject subPanel = ShopPanelManager.instance.hairShop;
-        switch (categoryCode)
-        {
-            case 1:
-                subPanel = ShopPanelManager.instance.hairShop;
-                break;
-            default:
-                break;
-        }
-        ShopPanelManager.instance.openPanel(subPanel);
+        ShopSceneScript.instance.categoryButtonClicked(categoryCode);
     }
 	
 }

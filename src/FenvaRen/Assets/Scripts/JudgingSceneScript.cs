@@ -40,6 +40,8 @@ public class JudgingSceneScript : MonoBehaviour
 	public Sprite bg_park;
 	public Sprite bg_vascoMart;
 	public GameObject resultAnimParent;
+	public RectTransform achievementPopUp;
+	public Text achievementPopUpText;
 	
 	public bool boyStory=false;
 		
@@ -422,6 +424,13 @@ public class JudgingSceneScript : MonoBehaviour
 		else
 		{
 			Cons.Log("Need to show achievement pop up");
+			achievementPopUpText.text = "";
+			for(int j=0;j<a.Length;j++)
+			{
+				if(a[j]==1)
+					achievementPopUpText.text += language.achievementDesc[j].ToUpper()+"\n";
+			}
+			achievementPopUp.gameObject.SetActive(true);
 		}
 					
 

@@ -295,7 +295,7 @@ public class MapSceneScript : MonoBehaviour
     public void ShowAdsReward()
     {
         WatchAdsRewardPanel.gameObject.SetActive(true);
-        watchAdsText.text = ""+GameLanguage.instance.systemTextList[39].ToUpper()+" "+AdManager.watchAdsReward+" "+GameLanguage.instance.systemTextList[14].ToUpper();
+        rewardText.text = ""+GameLanguage.instance.systemTextList[39].ToUpper()+" "+AdManager.watchAdsReward+" "+GameLanguage.instance.systemTextList[14].ToUpper();
         Player.coins+= AdManager.watchAdsReward;
         GameData.SavePlayerInventory();
     }
@@ -303,14 +303,14 @@ public class MapSceneScript : MonoBehaviour
     public void MovieIsNotReady()
     {
     	WatchAdsRewardPanel.gameObject.SetActive(true);
-        watchAdsText.text =""+GameLanguage.instance.systemTextList[40].ToUpper();
+        rewardText.text =""+GameLanguage.instance.systemTextList[40].ToUpper();
         Debug.Log("Movie is not ready");
     }
     
     public void MovieSkipped()
     {
     	WatchAdsRewardPanel.gameObject.SetActive(true);
-        watchAdsText.text = ""+GameLanguage.instance.systemTextList[41].ToUpper();
+        rewardText.text = ""+GameLanguage.instance.systemTextList[41].ToUpper();
     }
     
     
