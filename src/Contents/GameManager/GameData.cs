@@ -14,6 +14,7 @@ public static class GameData {
 		Player.Level_Kaoru = PlayerPrefs.GetInt("Level_Kaoru", Player.Level_Kaoru);
 		Player.Level_Bryan = PlayerPrefs.GetInt("Level_Bryan", Player.Level_Bryan);
 		Player.boyFriend = (Friend)PlayerPrefs.GetInt("boyFriend", (int)Player.boyFriend);
+		LoadStoryGrade();
 	}
 
 	public static void SavePlayerInventory() {
