@@ -35,7 +35,6 @@ namespace UnityStandIn
 		public static string SceneName { get; private set; } = "";
 		public static string PendingScene { get; set; }
 		public static bool QuitRequested { get; set; }
-		public static string LastOpenedUrl { get; set; }
 		public static readonly HashSet<KeyCode> KeysDown = new HashSet<KeyCode>();
 		public static readonly List<string> Log = new List<string>();
 		public static Action<string> LogWriter = line => Console.Error.WriteLine(line);

@@ -342,7 +342,6 @@ namespace UnityEngine
 		public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
 		public static void OpenURL(string url)
 		{
-			Engine.LastOpenedUrl = url;
 			Debug.Log("Open URL " + url);
 		}
 		public static void Quit() { Engine.QuitRequested = true; }
@@ -443,9 +442,7 @@ namespace UnityEngine.Events
 		readonly List<UnityAction> listeners = new List<UnityAction>();
 
 		public void AddListener(UnityAction call) => listeners.Add(call);
-		public void RemoveAllListeners() => listeners.Clear();
 		public void AddPersistentListener(Object target, string method, object argument = null) => persistentCalls.Add((target, method, argument));
-		public IEnumerable<(Object target, string method, object argument)> PersistentCalls => persistentCalls;
 
 		public void Invoke()
 		{
