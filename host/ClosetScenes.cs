@@ -17,7 +17,7 @@ namespace Host
 			GameButtonManager buttons = Add<GameButtonManager>("GameButtonManager");
 			play.mapButton = Btn("MapButton", p, buttons, "GotoMap");
 			play.shopButton = Btn("ShopButton", p, buttons, "GotoShop");
-			play.storyButton = Btn("StoryButton", p, buttons, "GotoStory");
+			play.storyButton = Btn("StoryButton", p, play, "GotoStoryScene");
 			play.judgeButton = Btn("JudgeButton", p, play, "Judge");
 			Btn("SwitchButton", p, play, "SwitchClothesOrder");
 			play.screenShotButton = Btn("ScreenshotButton", p, play, "TakeScreenshot");

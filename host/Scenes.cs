@@ -85,7 +85,9 @@ namespace Host
 				CharacterBar bar = Add<CharacterBar>(((Friend)code).ToString(), code <= 3 ? check.group1 : check.group2);
 				bar.characterCode = code;
 				Add<Image>("Portrait", bar.transform);
-				bar.movedBar = Add<Image>("Bar", bar.transform).GetComponent<RectTransform>();
+				Image blueBar = Add<Image>("Bar", bar.transform);
+				blueBar.sprite = Resources.Load<Sprite>("blueBar");
+				bar.movedBar = blueBar.GetComponent<RectTransform>();
 				Fill(bar);
 			}
 			check.nextButton = Btn("LevelNextButton", check.transform, check, "changePage", 1);
@@ -136,8 +138,10 @@ namespace Host
 
 			Tutorial tutorial = Add<Tutorial>("Tutorial");
 			tutorial.arrow = Add<Image>("TutorialArrow", tutorial.transform, false);
+			tutorial.arrow.sprite = Resources.Load<Sprite>("tutorialArrow");
 			tutorial.arrow.gameObject.AddComponent<TutorialArrow>();
 			tutorial.tutorialBox = Add<Image>("TutorialBox", tutorial.transform, false);
+			tutorial.tutorialBox.sprite = Resources.Load<Sprite>("tutorialBox");
 			tutorial.tutorialText = Label("TutorialText", tutorial.tutorialBox.transform);
 			tutorial.highlighter = Add<Image>("Highlighter", tutorial.transform, false);
 			tutorial.lastTutorialButton = Btn("LastTutorialButton", tutorial.transform, tutorial, "HideLastTutorial", null, false);

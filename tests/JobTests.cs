@@ -80,6 +80,8 @@ namespace GabbyTests
 				("StoryBackButton", "Map"), ("ClosetButton", "Main"), ("ShopButton", "Shop"), ("BackToGameButton", "Main"), ("MapButton", "Map"),
 				("ShopButton", "Shop"), ("BackButton", "Map"), ("AchievementButton", "AchievementScene"), ("AchievementBackButton", "Map") })
 				Assert.StartsWith("== " + scene + " ==", g.Click(button));
+			g.Story(0);
+			Assert.StartsWith("== Main ==", g.Click("StoryButton"));
 			g.End();
 		}
 
