@@ -106,8 +106,9 @@ public class PhoneDialogue : MonoBehaviour {
            CheckWhoIsTalking();
            dialogueCount++;
        }
-       else
+       else if (dialogueCount == dialogueList.Length)
        {
+           dialogueCount++;
            OpenSuccessTransform();
        }
     }
