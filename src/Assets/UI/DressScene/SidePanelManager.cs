@@ -37,7 +37,7 @@ public class SidePanelManager : MonoBehaviour {
     {
         if (currentPanelShown) //other panel already shown, hide it
         {
-            hideSelectedPanel(panel);
+            hideSelectedPanel(currentPanel);
             currentPanelShown = false;
         }
         else //no panel shown, selected panel move in
