@@ -15,6 +15,7 @@ public class ShopItemGenerator : MonoBehaviour {
     ItemType itemType;
     float buttonParentWidth;
     float originalButtonParentWidth = 470;
+    float appliedHeightDif;
     int rowCount;
     int columnCount;
     float boxGap = 105;
@@ -50,7 +51,8 @@ public class ShopItemGenerator : MonoBehaviour {
         }
         heightDif = (currentPanelWidth - originalWidth) / 2;
         Vector3 pos = buttonParent.GetComponent<RectTransform>().position;
-        pos.y -= heightDif;
+        pos.y -= heightDif - appliedHeightDif;
+        appliedHeightDif = heightDif;
         buttonParent.GetComponent<RectTransform>().position = pos;
         buttonParent.GetComponent<RectTransform>().sizeDelta = new Vector2(0, currentPanelWidth);
     }
@@ -64,8 +66,8 @@ public class ShopItemGenerator : MonoBehaviour {
         for (int i = 0; i < itemArray.Length; i++)
         {
             GameObject itemPrefab = Resources.Load<GameObject>("Prefabs/ui/shop/ShopItemButton");
-            itemPrefab.transform.Find("Image").GetComponent<Image>().sprite = itemArray[i].GetIcon();
             var itemInstance = (GameObject)Instantiate(itemPrefab, boxPos, Quaternion.identity);
+            itemInstance.transform.Find("Image").GetComponent<Image>().sprite = itemArray[i].GetIcon();
             itemInstance.transform.SetParent(buttonParent, false);
             itemInstance.GetComponent<ShopItemButton>().SetData(itemArray[i]);
             ShopSceneScript.instance.itemArray.Add(itemInstance);
