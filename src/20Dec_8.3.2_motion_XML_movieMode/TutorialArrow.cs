@@ -27,6 +27,7 @@ public class TutorialArrow : MonoBehaviour {
 	}
 	
 	void StartMove() {
+		StopAllCoroutines ();
 		StartCoroutine (repeat ());
 		
 		if (dir == "y" || dir == "-y") {
