@@ -63,9 +63,9 @@ public class ItemPicker : MonoBehaviour
         {
             GameObject itemPrefab = Resources.Load<GameObject>("Prefabs/ui/itempicker/ItemPickerButton");
 
-            itemPrefab.GetComponent<Image>().sprite = itemArray[i].GetIcon();
-            itemPrefab.GetComponent<ItemPickerButton>().Set(itemArray[i]);
             var itemInstance = (GameObject)Instantiate(itemPrefab, iconPosition, Quaternion.identity);
+            itemInstance.GetComponent<Image>().sprite = itemArray[i].GetIcon();
+            itemInstance.GetComponent<ItemPickerButton>().Set(itemArray[i]);
             itemInstance.transform.SetParent(buttonParent, false);
             iconPosition.y -= hairIconHeight + hairIconGap;
             parentHeight += hairIconHeight + hairIconGap;
@@ -88,10 +88,10 @@ public class ItemPicker : MonoBehaviour
         {
             GameObject itemPrefab = Resources.Load<GameObject>("Prefabs/ui/itempicker/ItemPickerButton");
 
-            itemPrefab.GetComponent<Image>().sprite = itemArray[i].GetIcon();
-            itemPrefab.GetComponent<ItemPickerButton>().Set(itemArray[i]);
             var itemInstance = (GameObject)Instantiate(itemPrefab, iconPosition, Quaternion.identity);
-            itemInstance.transform.SetParent(buttonParent, false);
+            itemInstance.GetComponent<Image>().sprite = itemArray[i].GetIcon();
+            itemInstance.GetComponent<ItemPickerButton>().Set(itemArray[i]);
+            itemInstance.transform.SetParent(panel.transform, false);
             iconPosition.y -= hairIconHeight + hairIconGap;
         }
     }
