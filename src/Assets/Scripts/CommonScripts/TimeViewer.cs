@@ -12,8 +12,9 @@ public class TimeViewer : MonoBehaviour
     }
     void Update()
     {
-        hour = DateTime.Now.Hour;
-        minute = DateTime.Now.Minute;
+        DateTime now = DateTime.Now;
+        hour = now.Hour;
+        minute = now.Minute;
         if (hour < 10)
         {
             hourText = "0" + hour;

@@ -24,8 +24,9 @@ public class TopBar : MonoBehaviour {
 	}
     private string GetCurrentTime()
     {
-        hour = DateTime.Now.Hour;
-        minute = DateTime.Now.Minute;
+        DateTime now = DateTime.Now;
+        hour = now.Hour;
+        minute = now.Minute;
         if (hour < 10)
         {
             hourText = "0" + hour;
