@@ -19,7 +19,7 @@ namespace UnityEngine.Advertisements
 
         public static bool isInitialized { get; private set; }
 
-        public static void Initialize(string gameId)
+        public static void Initialize(string gameId, bool testMode)
         {
             if (!string.IsNullOrEmpty(gameId)) isInitialized = true;
         }

@@ -40,7 +40,7 @@ public class UnityAdsHandler : MonoBehaviour {
             Cons.Log("Unable to initialize Unity Ads. Platform not supported.");
         } else if (!Advertisement.isInitialized) {
             Cons.Log(string.Format("Initialize Unity Ads using Game ID {0} with Test Mode {1}.", gameId, (enableTestMode ? "enabled" : "disabled")));
-            Advertisement.Initialize(gameId);
+            Advertisement.Initialize(gameId, enableTestMode);
         }
     }
     
