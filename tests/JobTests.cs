@@ -168,6 +168,10 @@ namespace GabbyTests
 			g.Clicks("PlayButton", "ClosetButton");
 			Assert.Contains("ScreenshotButton", g.Screen);
 			Assert.DoesNotContain("CurrentActivityText", g.Screen);
+			g.Do("call SidePanelManager.panelClick TopPicker");
+			g.Do("call SidePanelManager.panelClick BottomPicker");
+			Assert.Contains("TopPicker: Top pos=(500, 0, 0)", g.Do("show SidePanel"));
+			Assert.Contains("BottomPicker: Bottom pos=(500, 0, 0)", g.Screen);
 			g.Clicks("MapButton", "DiaryButton");
 			g.Story(0);
 			Assert.Contains("CurrentActivityText: Ongoing activity : / New Semester Day", g.Screen);
@@ -265,6 +269,15 @@ namespace GabbyTests
 			Assert.Matches(@"ItemPickerButton#\d+ \[button\]: Pink Frill Blouse", g.Screen);
 			Assert.Equal(6500, g.Coins);
 			g.End();
+			using var ip = new InProcess(Done);
+			ip.Do("click PlayButton");
+			ip.Do("click ShopButton");
+			UnityEngine.Transform items = UnityEngine.GameObject.Find("HairShop").transform.Find("Items");
+			float y = items.position.y;
+			ip.Do("click NextButton");
+			ip.Do("click PrevButton");
+			Assert.Equal(y, items.position.y);
+			ip.End();
 		}
 
 		[Fact]
@@ -410,6 +423,7 @@ namespace GabbyTests
 			g.Until("click PhoneNextButton", "SuccessText");
 			Assert.Contains("SuccessText: Your friendship level increased by :  5", g.Screen);
 			Assert.Contains("FriendshipPoints: 20\n", g.Screen);
+			Assert.Contains("FriendshipPoints: 20\n", g.Click("PhoneNextButton"));
 			Assert.DoesNotContain("SuccessText", g.Click("SuccessCloseButton"));
 			Assert.DoesNotContain("PhoneText", g.Click("PhoneCloseButton"));
 			g.Restart();
