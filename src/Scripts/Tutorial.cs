@@ -41,7 +41,7 @@ public class Tutorial : MonoBehaviour {
 	// X : 0 : Right, 180 : Left
 	// Y : 0 : Up, 180 : Down
 	
-	public ArrowData[] arrowData = new ArrowData[18] {
+	public ArrowData[] arrowData = new ArrowData[Length] {
 		new ArrowData(new Vector2(21f,-158), 0, "x"), // 1.'인게임 스킬칸 표시'
 		new ArrowData(new Vector2(21f,-158), 0, "x"), // 2.'인게임 스킬 2'
 		new ArrowData(new Vector2(-203f,124), 0, "x"), // 3.'인 게임 시작' : auto
@@ -62,7 +62,7 @@ public class Tutorial : MonoBehaviour {
 		new ArrowData(new Vector2(48,-364f), 0, "x") // 18.'하이라이터 비활성화'
 	};
 
-	public TutorialDescription[] boxData = new TutorialDescription[18] {
+	public TutorialDescription[] boxData = new TutorialDescription[Length] {
 		new TutorialDescription(new Vector2(0,0),false),
 		new TutorialDescription(new Vector2(0,-274),true),
 		new TutorialDescription(new Vector2(-10,24),true),
@@ -83,7 +83,7 @@ public class Tutorial : MonoBehaviour {
 		new TutorialDescription(new Vector2(0,-270),false)
 	};
 
-	public HighlighterData[] highlighterData = new HighlighterData[18];
+	public HighlighterData[] highlighterData = new HighlighterData[Length];
 
 	void Awake() {
 		CreateInstance();
