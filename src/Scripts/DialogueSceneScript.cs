@@ -37,7 +37,7 @@ public class DialogueSceneScript : MonoBehaviour
     private void Awake()
     {
         gabbyAnimator = gabbyAnim.GetComponentInChildren<Animator>();
-        confirmationText.text = GameLanguage.instance.systemTextList[15];
+        confirmationText.text = GameLanguage.instance.systemTextList[SystemText.DIALOG_CONFIRM_STORY];
     }
 
     void Start()

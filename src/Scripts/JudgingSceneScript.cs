@@ -250,8 +250,8 @@ public class JudgingSceneScript : MonoBehaviour
 		dialogueButton.gameObject.SetActive(false);
 		gainedFriendshipPointDialog.gameObject.SetActive(true);
 		
-		gainedFriendshipPointText.text = language.systemTextList[20].ToUpper() +" "+gainedCoins+" "+language.systemTextList[14].ToUpper()+"\n\n"+
-											language.systemTextList[21].ToUpper()+" "+gainedLevel;
+		gainedFriendshipPointText.text = language.systemTextList[SystemText.JUDGE_SCENE_GOT_COINS].ToUpper() +" "+gainedCoins+" "+language.systemTextList[SystemText.COIN].ToUpper()+"\n\n"+
+											language.systemTextList[SystemText.JUDGE_SCENE_LEVEL_UP].ToUpper()+" "+gainedLevel;
 		Player.coins += gainedCoins;
 		
 		if(Player.coins>10000000)

@@ -51,7 +51,7 @@ public class MapSceneScript : MonoBehaviour
 		
 		SoundManager.instance.PlayMusic(SoundManager.instance.BGM_MainGamePlay);
 		
-		gabby1Text.text = ""+GameLanguage.instance.systemTextList[48].ToUpper();
+		gabby1Text.text = ""+GameLanguage.instance.systemTextList[SystemText.PLAY_GABBY_1].ToUpper();
 		
 		Tutorial.instance.CheckTutorial();
 		
@@ -271,8 +271,8 @@ public class MapSceneScript : MonoBehaviour
 		}
 		else
 		{			
-			watchAdsText.text = ""+GameLanguage.instance.systemTextList[38].ToUpper()+"\n\n"+
-			GameLanguage.instance.systemTextList[30].ToUpper()+" : "+AdManager.watchAdsReward+" "+GameLanguage.instance.systemTextList[14].ToUpper();
+			watchAdsText.text = ""+GameLanguage.instance.systemTextList[SystemText.WATCH_ADS_CONFIRMATION].ToUpper()+"\n\n"+
+			GameLanguage.instance.systemTextList[SystemText.REWARD].ToUpper()+" : "+AdManager.watchAdsReward+" "+GameLanguage.instance.systemTextList[SystemText.COIN].ToUpper();
 		  	WatchAdsConfirmationPanel.gameObject.SetActive(true);	
 		}			
 	}
@@ -295,7 +295,7 @@ public class MapSceneScript : MonoBehaviour
     public void ShowAdsReward()
     {
         WatchAdsRewardPanel.gameObject.SetActive(true);
-        rewardText.text = ""+GameLanguage.instance.systemTextList[39].ToUpper()+" "+AdManager.watchAdsReward+" "+GameLanguage.instance.systemTextList[14].ToUpper();
+        rewardText.text = ""+GameLanguage.instance.systemTextList[SystemText.WATCH_ADS_REWARD].ToUpper()+" "+AdManager.watchAdsReward+" "+GameLanguage.instance.systemTextList[SystemText.COIN].ToUpper();
         Player.coins+= AdManager.watchAdsReward;
         GameData.SavePlayerInventory();
     }
@@ -303,14 +303,14 @@ public class MapSceneScript : MonoBehaviour
     public void MovieIsNotReady()
     {
     	WatchAdsRewardPanel.gameObject.SetActive(true);
-        rewardText.text =""+GameLanguage.instance.systemTextList[40].ToUpper();
+        rewardText.text =""+GameLanguage.instance.systemTextList[SystemText.WATCH_ADS_NOT_READY].ToUpper();
         Debug.Log("Movie is not ready");
     }
     
     public void MovieSkipped()
     {
     	WatchAdsRewardPanel.gameObject.SetActive(true);
-        rewardText.text = ""+GameLanguage.instance.systemTextList[41].ToUpper();
+        rewardText.text = ""+GameLanguage.instance.systemTextList[SystemText.WATCH_ADS_SKIPPED].ToUpper();
     }
     
     

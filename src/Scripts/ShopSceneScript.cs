@@ -49,7 +49,7 @@ public class ShopSceneScript : MonoBehaviour {
 
 		SoundManager.instance.PlayMusic(SoundManager.instance.BGM_Shop);
 		UpdatePage();
-		currentText = GameLanguage.instance.systemTextList[37];
+		currentText = GameLanguage.instance.systemTextList[SystemText.SHOP_JANICE_WELCOME];
 		AutoText.TypeText(dialogueText, currentText, 0.5f);
 		backButton.gameObject.SetActive (true);
 		categoryButton.gameObject.SetActive (false);
@@ -149,11 +149,11 @@ public class ShopSceneScript : MonoBehaviour {
 			} else {
 				itemObj.GetComponent<Button>().interactable = true;
 				logic.tryButton.gameObject.SetActive(true);
-				logic.tryText.text = "" + GameLanguage.instance.systemTextList[50];
+				logic.tryText.text = "" + GameLanguage.instance.systemTextList[SystemText.TRY];
 				logic.tryText.alignment = TextAnchor.MiddleCenter;
 				logic.coin.gameObject.SetActive(false);
 				if(logic.isTrying) {
-					logic.tryText.text = GameLanguage.instance.systemTextList[49] + " " + logic.price;
+					logic.tryText.text = GameLanguage.instance.systemTextList[SystemText.BUY] + " " + logic.price;
 					logic.tryText.alignment = TextAnchor.MiddleLeft;
 					logic.coin.gameObject.SetActive(true);
 				}
@@ -176,7 +176,7 @@ public class ShopSceneScript : MonoBehaviour {
 		itemToBuyCode = code;
 		confirmationPanel.gameObject.SetActive(true);
 		confirmationText.text = "[" + item.name + "]" + "\n\n";
-		confirmationText.text += GameLanguage.instance.systemTextList[18];
+		confirmationText.text += GameLanguage.instance.systemTextList[SystemText.DIALOG_BUY_ITEM];
 
 		SoundManager.instance.PlayClickSound();
 	}
@@ -184,7 +184,7 @@ public class ShopSceneScript : MonoBehaviour {
 	public void HideBuyConfirmationPanel() {
 		confirmationPanel.gameObject.SetActive(false);
 		itemArray[itemToBuyCode].GetComponent<ShopItemButton>().isTrying = false;
-		itemArray[itemToBuyCode].GetComponent<ShopItemButton>().tryText.text = "" + GameLanguage.instance.systemTextList[50];
+		itemArray[itemToBuyCode].GetComponent<ShopItemButton>().tryText.text = "" + GameLanguage.instance.systemTextList[SystemText.TRY];
 		itemArray[itemToBuyCode].GetComponent<ShopItemButton>().tryText.alignment = TextAnchor.MiddleCenter;
 		itemArray[itemToBuyCode].GetComponent<ShopItemButton>().coin.gameObject.SetActive(false);
 		Model.Current.ResetModel();
@@ -207,7 +207,7 @@ public class ShopSceneScript : MonoBehaviour {
 
 	public void ShowAlert() {
 		notEnoughMoneyPanel.gameObject.SetActive(true);
-		notEnoughMoneyText.text = GameLanguage.instance.systemTextList[22];
+		notEnoughMoneyText.text = GameLanguage.instance.systemTextList[SystemText.DIALOG_NOT_ENOUGH_MONEY];
 	}
 
 	public void HideAlert() {
@@ -285,11 +285,11 @@ public class ShopSceneScript : MonoBehaviour {
 			AutoText.StopAutoText();
 		}
 
-		currentText = GameLanguage.instance.systemTextList[34] + " " + "\"" + selectedItem.name + "\"." + "\n";
+		currentText = GameLanguage.instance.systemTextList[SystemText.SHOP_JANICE_ITEM_NAME] + " " + "\"" + selectedItem.name + "\"." + "\n";
 
-		currentText += GameLanguage.instance.systemTextList[35] + selectedItem.price + "." +  "\n";
+		currentText += GameLanguage.instance.systemTextList[SystemText.SHOP_JANICE_ITEM_PRICE] + selectedItem.price + "." +  "\n";
 
-		currentText += GameLanguage.instance.systemTextList[36];
+		currentText += GameLanguage.instance.systemTextList[SystemText.SHOP_JANICE_TAP_TO_BUY];
 		AutoText.TypeText(dialogueText, currentText, 0.5f);
 	}
 

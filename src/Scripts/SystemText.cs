@@ -17,7 +17,7 @@ public class SystemText
     public const int WARDROBE_SHOES = 10;
     public const int WARDROBE_ACCESSORIES = 11;
 
-    public const int FRIENDSHIP_lEVEL = 12;
+    public const int FRIENDSHIP_LEVEL = 12;
     public const int FRIENDSHIP_POINT = 13;
     public const int COIN = 14;
 

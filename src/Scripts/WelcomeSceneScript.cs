@@ -83,15 +83,15 @@ public class WelcomeSceneScript : MonoBehaviour {
 		bahasaButton.GetComponent<LanguageSubButton>().HideHighlight();
 		dutchButton.GetComponent<LanguageSubButton>().HideHighlight();
 
-		if(GameLanguage.SelectedLanguage == 1) {
+		if(GameLanguage.SelectedLanguage == Language.ENGLISH) {
 			englishButton.GetComponent<LanguageSubButton>().ShowHighlight();
 		}
 
-		if(GameLanguage.SelectedLanguage == 2) {
+		if(GameLanguage.SelectedLanguage == Language.INDONESIA) {
 			bahasaButton.GetComponent<LanguageSubButton>().ShowHighlight();
 		}
 
-		if(GameLanguage.SelectedLanguage == 3) {
+		if(GameLanguage.SelectedLanguage == Language.DUTCH) {
 			dutchButton.GetComponent<LanguageSubButton>().ShowHighlight();
 		}
 	}

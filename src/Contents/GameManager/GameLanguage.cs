@@ -85,14 +85,14 @@ public class GameLanguage : MonoBehaviour {
 
 	public string GetWardrobeText (ItemType type) {
 		switch (type) {
-			case ItemType.HAIR : return systemTextList[4];
-			case ItemType.DRESS : return systemTextList[5];
-			case ItemType.TOP : return systemTextList[6];
-			case ItemType.BOTTOM : return systemTextList[7];
-			case ItemType.OUTER : return systemTextList[8];
-			case ItemType.SOCKS : return systemTextList[9];
-			case ItemType.SHOES : return systemTextList[10];
-			case ItemType.ACCESSORIES : return systemTextList[11];
+			case ItemType.HAIR : return systemTextList[SystemText.WARDROBE_HAIR];
+			case ItemType.DRESS : return systemTextList[SystemText.WARDROBE_DRESS];
+			case ItemType.TOP : return systemTextList[SystemText.WARDROBE_TOP];
+			case ItemType.BOTTOM : return systemTextList[SystemText.WARDROBE_BOTTOM];
+			case ItemType.OUTER : return systemTextList[SystemText.WARDROBE_OUTER];
+			case ItemType.SOCKS : return systemTextList[SystemText.WARDROBE_SOCK];
+			case ItemType.SHOES : return systemTextList[SystemText.WARDROBE_SHOES];
+			case ItemType.ACCESSORIES : return systemTextList[SystemText.WARDROBE_ACCESSORIES];
 			default : return string.Empty;
 		}
 	}

@@ -19,7 +19,7 @@ public class StoryButton : MonoBehaviour {
         SetDifficulty();
         int requiredLevel = storyContainer.friendshipLevelRequired;
         string judge = storyContainer.judge.ToString();
-        levelRequired.text = GameLanguage.instance.systemTextList[12].ToUpper()+" "+requiredLevel;
+        levelRequired.text = GameLanguage.instance.systemTextList[SystemText.FRIENDSHIP_LEVEL].ToUpper()+" "+requiredLevel;
         levelRequired.gameObject.SetActive(Story.storyGrade[storyNumber] == -1);
         SetInteractability();
 

@@ -49,7 +49,7 @@ public class ShopItemButton : MonoBehaviour , IPointerClickHandler
     }
     void Start()
     {
-        tryText.text = string.Empty + GameLanguage.instance.systemTextList[50];
+        tryText.text = string.Empty + GameLanguage.instance.systemTextList[SystemText.TRY];
     }
     void Update()
     {
