@@ -42,9 +42,9 @@ namespace UnityEngine
 			if (!(go is null)) go.persistent = true;
 		}
 		public static Object Instantiate(Object original) => Engine.Clone(original);
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 		{
-			Object copy = Engine.Clone(original);
+			T copy = (T)Engine.Clone(original);
 			GameObject go = copy as GameObject ?? (copy as Component)?.gameObject;
 			go.transform.position = position;
 			go.transform.localRotation = rotation;

@@ -77,7 +77,6 @@ public class CharacterBar : MonoBehaviour {
 
 	void GetLevel() {
         GetTargetX(level);
-        Vector2 currentPos = movedBar.GetComponent<RectTransform>().anchoredPosition;
         LeanTween.moveX(movedBar, targetX, 0f);
     }
 

@@ -100,11 +100,9 @@ public class JudgingSceneScript : MonoBehaviour
 		
 		
 		int index=Random.Range(0,2);
-		int max = language.reactionlist[(int)judge][(int)grade][index].Length;
 		
 		CalculateGrade();
 			
-		dialogueList=new string[max];
 		dialogueList = language.reactionlist[(int)judge][(int)grade][index];
 		dialogueCount=0;	
 				
@@ -245,7 +243,6 @@ public class JudgingSceneScript : MonoBehaviour
 	
 	public void AddGainedFriendshipPointDialog()
 	{
-		GameLanguage language = GameLanguage.instance;
 			
 		dialogueButton.gameObject.SetActive(false);
 		gainedFriendshipPointDialog.gameObject.SetActive(true);

@@ -393,9 +393,8 @@ public class MapSceneScript : MonoBehaviour
 	
 	public void ShowResetGameComplete()
 	{
-		int CoinsToReceive = coinsReceivedOnReset;
 		resetGameComplete.gameObject.SetActive(true);
-		resetGameCompleteText.text = "YOU JUST RESET THE GAME.\nYOU GOT "+CoinsToReceive+" COINS?";
+		resetGameCompleteText.text = "YOU JUST RESET THE GAME.\nYOU GOT "+coinsReceivedOnReset+" COINS?";
 	}
 	
 	public void HideResetGameComplete()

@@ -63,7 +63,7 @@ public class ItemPicker : MonoBehaviour
         {
             GameObject itemPrefab = Resources.Load<GameObject>("Prefabs/ui/itempicker/ItemPickerButton");
 
-            var itemInstance = (GameObject)Instantiate(itemPrefab, iconPosition, Quaternion.identity);
+            var itemInstance = Instantiate(itemPrefab, iconPosition, Quaternion.identity);
             itemInstance.GetComponent<Image>().sprite = itemArray[i].GetIcon();
             itemInstance.GetComponent<ItemPickerButton>().Set(itemArray[i]);
             itemInstance.transform.SetParent(buttonParent, false);
@@ -88,7 +88,7 @@ public class ItemPicker : MonoBehaviour
         {
             GameObject itemPrefab = Resources.Load<GameObject>("Prefabs/ui/itempicker/ItemPickerButton");
 
-            var itemInstance = (GameObject)Instantiate(itemPrefab, iconPosition, Quaternion.identity);
+            var itemInstance = Instantiate(itemPrefab, iconPosition, Quaternion.identity);
             itemInstance.GetComponent<Image>().sprite = itemArray[i].GetIcon();
             itemInstance.GetComponent<ItemPickerButton>().Set(itemArray[i]);
             itemInstance.transform.SetParent(panel.transform, false);

@@ -18,7 +18,6 @@ public class StoryButton : MonoBehaviour {
         SetGrade();
         SetDifficulty();
         int requiredLevel = storyContainer.friendshipLevelRequired;
-        string judge = storyContainer.judge.ToString();
         levelRequired.text = GameLanguage.instance.systemTextList[SystemText.FRIENDSHIP_LEVEL].ToUpper()+" "+requiredLevel;
         levelRequired.gameObject.SetActive(Story.storyGrade[storyNumber] == -1);
         SetInteractability();

@@ -66,7 +66,7 @@ public class ShopItemGenerator : MonoBehaviour {
         for (int i = 0; i < itemArray.Length; i++)
         {
             GameObject itemPrefab = Resources.Load<GameObject>("Prefabs/ui/shop/ShopItemButton");
-            var itemInstance = (GameObject)Instantiate(itemPrefab, boxPos, Quaternion.identity);
+            var itemInstance = Instantiate(itemPrefab, boxPos, Quaternion.identity);
             itemInstance.transform.Find("Image").GetComponent<Image>().sprite = itemArray[i].GetIcon();
             itemInstance.transform.SetParent(buttonParent, false);
             itemInstance.GetComponent<ShopItemButton>().SetData(itemArray[i]);
