@@ -9,7 +9,7 @@ using Xunit;
 
 namespace GabbyTests
 {
-	// the rules the jobs rest on
+	// the rules that the game's features rest on
 	public class RuleTests
 	{
 		const string Done = "tutorialFinished=1", Starter = "hair01,dress01,top01,bottom01,shoes01";

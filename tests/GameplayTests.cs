@@ -6,8 +6,8 @@ using Xunit;
 
 namespace GabbyTests
 {
-	// one test a job of DESIGN.md section 5, played through the host as a player would
-	public class JobTests
+	// each of the game's features, played through the host as a player would
+	public class GameplayTests
 	{
 		const string Done = "tutorialFinished=1";
 
@@ -16,7 +16,7 @@ namespace GabbyTests
 		static string Selected(string s) => string.Join(",", Regex.Matches(s, @"(\w+) \[button\][^\n]*\n  Selected").Select(m => m.Groups[1].Value));
 
 		[Fact]
-		public void J01_Start()
+		public void Start()
 		{
 			using var g = new Gabby();
 			Assert.StartsWith("== WelcomeScene ==", g.Screen);
@@ -30,7 +30,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J02_Language()
+		public void Language()
 		{
 			using var g = new Gabby(Done);
 			g.Click("LanguageButton");
@@ -50,7 +50,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J03_FacebookLogin()
+		public void FacebookLogin()
 		{
 			using var g = new Gabby();
 			Assert.DoesNotContain("LogoutButton", g.Screen);
@@ -64,7 +64,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J04_EscapeQuits()
+		public void EscapeQuits()
 		{
 			using var g = new Gabby();
 			Assert.Contains("the game has quit", g.Do("key Escape"));
@@ -72,7 +72,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J05_Navigation()
+		public void Navigation()
 		{
 			using var g = new Gabby(Done);
 			g.Click("PlayButton");
@@ -86,7 +86,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J06_Diary()
+		public void Diary()
 		{
 			using var g = new Gabby(Done, "storyGrade0=0", "storyGrade1=3", "storyGrade4=2", "Level_Mamiko=3");
 			string s = g.Clicks("PlayButton", "DiaryButton");
@@ -113,7 +113,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J07_FriendshipLevels()
+		public void FriendshipLevels()
 		{
 			using var g = new Gabby(Done, "Level_Mamiko=12", "Level_Kanna=7", "Level_Marina=4");
 			g.Clicks("PlayButton", "PhoneButton");
@@ -135,7 +135,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J08_StoryDialogue()
+		public void StoryDialogue()
 		{
 			using var g = new Gabby(Done);
 			g.Clicks("PlayButton", "DiaryButton", "Story1");
@@ -162,7 +162,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J09_DressUp()
+		public void DressUp()
 		{
 			using var g = new Gabby(Done);
 			g.Clicks("PlayButton", "ClosetButton");
@@ -201,7 +201,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J10_Judging()
+		public void Judging()
 		{
 			using var g = new Gabby(Done);
 			g.Click("PlayButton");
@@ -236,7 +236,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J11_Shop()
+		public void Shop()
 		{
 			using var g = new Gabby(Done, "coins=8000");
 			g.Clicks("PlayButton", "ShopButton");
@@ -281,7 +281,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J12_CoinPacks()
+		public void CoinPacks()
 		{
 			using var g = new Gabby(Done, "coins=8000");
 			g.Clicks("PlayButton", "CoinShopButton");
@@ -297,7 +297,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J13_TopBarAndClock()
+		public void TopBarAndClock()
 		{
 			using var g = new Gabby(Done, "coins=1234", "friendshipPoint=56");
 			g.Click("PlayButton");
@@ -317,7 +317,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J14_RewardedVideo()
+		public void RewardedVideo()
 		{
 			using var g = new Gabby(Done, "coins=500");
 			g.Clicks("PlayButton", "CinemaButton");
@@ -335,7 +335,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J15_InterstitialAfterJudging()
+		public void InterstitialAfterJudging()
 		{
 			using var g = new Gabby(Done);
 			g.Click("PlayButton");
@@ -353,7 +353,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J16_Settings()
+		public void Settings()
 		{
 			using var g = new Gabby(Done);
 			g.Clicks("PlayButton", "SettingButton");
@@ -384,7 +384,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J17_ResetGame()
+		public void ResetGame()
 		{
 			using var g = new Gabby(Done, "coins=5000", "coinsRecord=1000");
 			g.Clicks("PlayButton", "SettingButton", "ResetButton");
@@ -402,7 +402,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J18_MoreGames()
+		public void MoreGames()
 		{
 			using var g = new Gabby(Done);
 			g.Clicks("PlayButton", "MoreGamesButton");
@@ -413,7 +413,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J19_PhoneCall()
+		public void PhoneCall()
 		{
 			using var g = new Gabby(Done, "friendshipPoint=120", "Level_Mamiko=1");
 			g.Clicks("PlayButton", "PhoneButton", "CallButton");
@@ -434,7 +434,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J20_AchievementsScene()
+		public void AchievementsScene()
 		{
 			using var g = new Gabby(Done, "achievement0=1", "achievement4=1");
 			g.Clicks("PlayButton", "AchievementButton");
@@ -458,7 +458,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J21_Tutorial()
+		public void Tutorial()
 		{
 			using var g = new Gabby();
 			g.Click("PlayButton");
@@ -497,7 +497,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J22_Saving()
+		public void Saving()
 		{
 			using var g = new Gabby(Done, "coins=3000", "friendshipPoint=100");
 			g.Click("PlayButton");
@@ -524,7 +524,7 @@ namespace GabbyTests
 		}
 
 		[Fact]
-		public void J23_Screenshot()
+		public void Screenshot()
 		{
 			using var g = new Gabby(Done);
 			g.Clicks("PlayButton", "ClosetButton", "ScreenshotButton");
